@@ -6,6 +6,12 @@ namespace SyraRio.Example
 	{
 		static void Main(string[] args)
 		{
+			if (args.Length < 2)
+			{
+				Console.Error.WriteLine("usage: SyraRio.Example <BodyName> <ChildName>");
+				Environment.ExitCode = 1;
+				return;
+			}
 			Console.WriteLine(ChildHelper.GetPath(args[0], args[1]));
 		}
 	}
